@@ -2,14 +2,13 @@
 using DALTATO.Exceptions;
 
 var message = string.Join (" ", args);
-var kinds = new Func<string, CustomException>[] { m => new ConflictException (m), m => new DependencyException (m),
-	m => new ModelNotValidException (m), m => new NotExistException (m), m => new NotModifiedException (m),
-	m => new ServerErrorException (m), m => new UnAuthorizedException (m) };
-foreach (var make in kinds)
+foreach (var thrown in new CustomException[] { new ConflictException (message), new DependencyException (message),
+	new ModelNotValidException (message), new NotExistException (message), new NotModifiedException (message),
+	new ServerErrorException (message), new UnAuthorizedException (message) })
 {
 	try
 	{
-		throw make (message);
+		throw thrown;
 	}
 	catch (CustomException e)
 	{
